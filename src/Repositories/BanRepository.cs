@@ -17,7 +17,7 @@ namespace Project_Template_SM22_Csharp.Repositories
         }
         public List<Ban> GetAll()
         {
-            return _alradexDBContext.Bans.ToList<Ban>();
+            return _alradexDBContext.Bans.ToList();
         }
         public bool Add(Ban b)
         {
