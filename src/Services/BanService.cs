@@ -39,8 +39,8 @@ namespace Project_Template_SM22_Csharp.Services
         {
             // Looks up the record by code in a fresh list so Delete removes the tracked instance;
             // when no code matches, f is null and the repository reports failure.
-            Ban f = this._banRepository.GetAll().FirstOrDefault(c => c.Ma == b.Ma);
-            if (this._banRepository.Delete(f))
+            Ban f = _banRepository.GetAll().FirstOrDefault(c => c.Ma == b.Ma);
+            if (_banRepository.Delete(f))
                 return "Xóa thành công";
             else
                 return "Xóa không thành công";
